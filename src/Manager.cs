@@ -10,6 +10,7 @@ using Alveren.Feanor.Biz;
 
 using System.IO;
 using System.Data.SqlClient;
+using System.Configuration;
 using System.Reflection;
 using System.Net;
 using System.Net.Sockets;
@@ -919,7 +920,7 @@ namespace FeanorConfig
             pnlDatabaseBackup.Visible = true;
             groupBox1.Visible = true;
 
-            SqlConnection con = new SqlConnection("Data Source=tcp:10.126.21.47\\FEANOR,1434; Initial Catalog=FEANOR; User ID=sa; Password=<password>; timeout=15; Persist Security Info=True; TrustServerCertificate=True");
+            SqlConnection con = new SqlConnection(ConfigurationManager.ConnectionStrings["FEANOR"].ConnectionString);
 
             DateTime minTimeStamp;
             try
@@ -951,7 +952,7 @@ namespace FeanorConfig
         /// </summary>
         private void btnDatabaseBackup_Click(object sender, EventArgs e)
         {
-            SqlConnection con = new SqlConnection("Data Source=tcp:10.126.21.47\\FEANOR,1434; Initial Catalog=FEANOR; User ID=sa; Password=<password>; timeout=15; Persist Security Info=True; TrustServerCertificate=True");
+            SqlConnection con = new SqlConnection(ConfigurationManager.ConnectionStrings["FEANOR"].ConnectionString);
 
             while (File.Exists(txtbBackupFile.Text) == false)
             {
@@ -1068,7 +1069,7 @@ namespace FeanorConfig
             DialogResult result = MessageBox.Show("Are you sure you want to delete Database results older than 1 year?", "Delete Results", MessageBoxButtons.YesNo);
             if (result == DialogResult.Yes)
             {
-                SqlConnection con = new SqlConnection("Data Source=tcp:10.126.21.47\\FEANOR,1434; Initial Catalog=FEANOR; User ID=sa; Password=<password>; timeout=15; Persist Security Info=True; TrustServerCertificate=True");
+                SqlConnection con = new SqlConnection(ConfigurationManager.ConnectionStrings["FEANOR"].ConnectionString);
                 try
                 {
 
@@ -1097,7 +1098,7 @@ namespace FeanorConfig
             DialogResult result = MessageBox.Show("Are you sure you want to delete Database results older than half a year?", "Delete Results", MessageBoxButtons.YesNo);
             if (result == DialogResult.Yes)
             {
-                SqlConnection con = new SqlConnection("Data Source=tcp:10.126.21.47\\FEANOR,1434; Initial Catalog=FEANOR; User ID=sa; Password=<password>; timeout=15; Persist Security Info=True; TrustServerCertificate=True");
+                SqlConnection con = new SqlConnection(ConfigurationManager.ConnectionStrings["FEANOR"].ConnectionString);
                 try
                 {
 
@@ -1124,7 +1125,7 @@ namespace FeanorConfig
             DialogResult result = MessageBox.Show("Are you sure you want to delete Database results older than 2 years?", "Delete Results", MessageBoxButtons.YesNo);
             if (result == DialogResult.Yes)
             {
-                SqlConnection con = new SqlConnection("Data Source=tcp:10.126.21.47\\FEANOR,1434; Initial Catalog=FEANOR; User ID=sa; Password=<password>; timeout=15; Persist Security Info=True; TrustServerCertificate=True");
+                SqlConnection con = new SqlConnection(ConfigurationManager.ConnectionStrings["FEANOR"].ConnectionString);
                 try
                 {
 
