@@ -1,0 +1,101 @@
+using System;
+using System.Configuration;
+using System.Data.SqlClient;
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+namespace FeanorConfig.Tests
+{
+    [Collection("Forms")]
+    public class DatabaseTests
+    {
+        private static object Query(string sql, string table, int sensorPK, DateTime timeStamp)
+        {
+            using (SqlConnection con = new SqlConnection(ConfigurationManager.ConnectionStrings["FEANOR"].ConnectionString))
+            {
+                con.Open();
+                SqlCommand cmd = new SqlCommand(string.Format(sql, table), con);
+                cmd.Parameters.AddWithValue("@SensorPK", sensorPK);
+                cmd.Parameters.AddWithValue("@TimeStamp", timeStamp);
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        private static void AddResult(string table, int sensorPK, DateTime timeStamp)
+        {
+            Query("INSERT INTO {0} (SensorPK, TimeStamp, Value) VALUES (@SensorPK, @TimeStamp, 21.5)", table, sensorPK, timeStamp);
+        }
+
+        private static bool HasResult(string table, int sensorPK, DateTime timeStamp)
+        {
+            return (int)Query("SELECT COUNT(*) FROM {0} WHERE SensorPK = @SensorPK AND TimeStamp = @TimeStamp", table, sensorPK, timeStamp) == 1;
+        }
+
+        [Fact]
+        public void DatabasePageShowsTheFirstResultAndSuggestsBackupFiles()
+        {
+            DateTime first = DateTime.Today.AddDays(-5000).AddHours(7);
+            AddResult("Results", 741, first);
+            using (Manager manager = new Manager())
+            {
+                manager.Show();
+                Ui.Menu(manager, "databaseToolStripMenuItem");
+
+                Assert.True(Ui.Find<FlowLayoutPanel>(manager, "pnlDatabaseBackup").Visible);
+                Assert.Equal(first.ToString(), Ui.Find<Label>(manager, "lblFirstResult").Text);
+                string period = "(period " + first.ToString("yyyy dd MM") + " to " + DateTime.Now.ToString("yyyy dd MM") + ").bak";
+                Assert.EndsWith(period, Ui.Find<TextBox>(manager, "txtbBackupFile").Text);
+                Assert.EndsWith(period, Ui.Find<TextBox>(manager, "txtbBackupFileCopy").Text);
+
+                Ui.Click(manager, "button2");
+                Assert.False(Ui.Find<FlowLayoutPanel>(manager, "pnlDatabaseBackup").Visible);
+            }
+        }
+
+        [Fact]
+        public void BackupWritesTheDatabaseAndItsCopy()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            Directory.CreateDirectory(folder);
+            using (Manager manager = new Manager())
+            {
+                manager.Show();
+                Ui.Menu(manager, "databaseToolStripMenuItem");
+                Ui.Find<TextBox>(manager, "txtbBackupFile").Text = Path.Combine(folder, "backup.bak");
+                Ui.Find<TextBox>(manager, "txtbBackupFileCopy").Text = Path.Combine(folder, "copy.bak");
+
+                Assert.Equal(new[] { "Local DB backup succesful!", "Server DB backup succesful!" }, Ui.Answer(() => Ui.Click(manager, "btnDatabaseBackup")));
+            }
+            Assert.Equal(File.ReadAllBytes(Path.Combine(folder, "backup.bak")), File.ReadAllBytes(Path.Combine(folder, "copy.bak")));
+            Assert.True(new FileInfo(Path.Combine(folder, "backup.bak")).Length > 0);
+        }
+
+        [Theory]
+        [InlineData("btnDeleteHalfYear", 188)]
+        [InlineData("btnDeleteOneYear", 365)]
+        [InlineData("btnDeleteTwoYear", 730)]
+        public void DeleteRemovesResultsOlderThanItsCutoff(string button, int days)
+        {
+            DateTime kept = DateTime.Now.AddDays(-days).AddHours(1);
+            DateTime purged = kept.AddHours(-2);
+            foreach (string table in new[] { "Results", "ResultsOudehal" })
+            {
+                AddResult(table, days, kept);
+                AddResult(table, days, purged);
+            }
+            using (Manager manager = new Manager())
+            {
+                manager.Show();
+                Ui.Menu(manager, "databaseToolStripMenuItem");
+
+                Assert.Equal("Deleting Database results succesful", Ui.Answer(() => Ui.Click(manager, button), DialogResult.Yes)[1]);
+            }
+            foreach (string table in new[] { "Results", "ResultsOudehal" })
+            {
+                Assert.True(HasResult(table, days, kept));
+                Assert.False(HasResult(table, days, purged));
+            }
+        }
+    }
+}
