@@ -17,12 +17,12 @@ namespace Alveren.Feanor.Biz
         // Null when the sensor has no calibration.
         public Calibration GetLastCreatedBySensorPK(int sensorPK)
         {
-            return Read("SELECT TOP 1 " + CalibrationColumns + " FROM Calibrations WHERE SensorPK = @PK ORDER BY Creation DESC, PK DESC", sensorPK);
+            return Read("SELECT TOP 1 " + CalibrationColumns + " FROM Calibrations WHERE SensorPK = @Key ORDER BY Creation DESC, PK DESC", sensorPK);
         }
 
         public Calibration GetByPK(int pk)
         {
-            return Read("SELECT " + CalibrationColumns + " FROM Calibrations WHERE PK = @PK", pk);
+            return Read("SELECT " + CalibrationColumns + " FROM Calibrations WHERE PK = @Key", pk);
         }
 
         // Returns the PK of the new row.
@@ -58,12 +58,12 @@ namespace Alveren.Feanor.Biz
                 && a.Xvalues.Select(x => Math.Round(x, 5)).SequenceEqual(b.Xvalues.Select(x => Math.Round(x, 5)));
         }
 
-        private static Calibration Read(string sql, int pk)
+        private static Calibration Read(string sql, int key)
         {
             using (SqlConnection con = Database.Open())
             {
                 SqlCommand cmd = new SqlCommand(sql, con);
-                cmd.Parameters.AddWithValue("@PK", pk);
+                cmd.Parameters.AddWithValue("@Key", key);
                 using (SqlDataReader reader = cmd.ExecuteReader())
                 {
                     if (!reader.Read())

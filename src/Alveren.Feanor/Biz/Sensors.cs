@@ -14,12 +14,12 @@ namespace Alveren.Feanor.Biz
         // Ordered by ID, so a sensor's ID is its position in the Manager's sensor list.
         public List<Sensor> GetByChamber(int chamberPK)
         {
-            return Read(SelectSensors + " WHERE ChamberPK = @PK ORDER BY ID", chamberPK);
+            return Read(SelectSensors + " WHERE ChamberPK = @Key ORDER BY ID", chamberPK);
         }
 
         public Sensor GetByPK(int pk)
         {
-            List<Sensor> sensors = Read(SelectSensors + " WHERE PK = @PK", pk);
+            List<Sensor> sensors = Read(SelectSensors + " WHERE PK = @Key", pk);
             return sensors.Count > 0 ? sensors[0] : null;
         }
 
@@ -57,13 +57,13 @@ namespace Alveren.Feanor.Biz
             }
         }
 
-        private static List<Sensor> Read(string sql, int pk)
+        private static List<Sensor> Read(string sql, int key)
         {
             List<Sensor> sensors = new List<Sensor>();
             using (SqlConnection con = Database.Open())
             {
                 SqlCommand cmd = new SqlCommand(sql, con);
-                cmd.Parameters.AddWithValue("@PK", pk);
+                cmd.Parameters.AddWithValue("@Key", key);
                 using (SqlDataReader reader = cmd.ExecuteReader())
                     while (reader.Read())
                         sensors.Add(new Sensor
