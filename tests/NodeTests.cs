@@ -85,7 +85,7 @@ namespace FeanorConfig.Tests
         }
 
         [Fact]
-        public void EachServerTypeHasItsStandardSensorsAndNoneHasNoServer()
+        public void EachServerTypeHasItsStandardSensorsAndNoneHasNoSensors()
         {
             Func<ServerType, Server> serverOf = type => Servers.GetInstanceByChamber(new Chamber(7, 757, "Standard", 60, "127.0.0.2", type, true, false, true));
 
@@ -94,7 +94,7 @@ namespace FeanorConfig.Tests
             Assert.Equal(new[] { "00 Temperature Temperature sensor", "01 Humidity Humidity sensor" },
                 serverOf(ServerType.DeltaTemperatureHumidity).StandardSensors().Select(s => s.ToString()));
             Assert.All(serverOf(ServerType.DeltaTemperatureHumidity).StandardSensors(), s => Assert.True(s.ChamberPK == 7 && s.Enabled && !s.ApplyCalibration));
-            Assert.Contains(ServerType.None.ToText(), Assert.ThrowsAny<Exception>(() => serverOf(ServerType.None)).Message);
+            Assert.Empty(serverOf(ServerType.None).StandardSensors());
         }
     }
 }

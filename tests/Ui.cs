@@ -88,9 +88,8 @@ namespace FeanorConfig.Tests
         {
             Chamber chamber = new Chamber(-1, mids, "Test chamber " + mids, 60, network, type, active, rs485, true);
             chamber.PK = new Chambers().Add(chamber);
-            if (type != ServerType.None)
-                foreach (Sensor sensor in Servers.GetInstanceByChamber(chamber).StandardSensors())
-                    new Sensors().Add(sensor);
+            foreach (Sensor sensor in Servers.GetInstanceByChamber(chamber).StandardSensors())
+                new Sensors().Add(sensor);
             return chamber;
         }
 

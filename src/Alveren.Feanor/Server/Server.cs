@@ -25,14 +25,16 @@ namespace Alveren.Feanor.Server
         }
 
         /// <summary>
-        /// The sensors a new chamber of this server type gets, numbered from 0.
+        /// The sensors a new chamber of this server type gets, numbered from 0. A chamber of
+        /// server type None gets none.
         /// </summary>
         public List<Sensor> StandardSensors()
         {
             List<Sensor> sensors = new List<Sensor>();
             if (chamber.ServerType == ServerType.DeltaTemperatureHumidity)
                 sensors.Add(NewSensor(sensors.Count, SensorType.Temperature, "Temperature sensor"));
-            sensors.Add(NewSensor(sensors.Count, SensorType.Humidity, "Humidity sensor"));
+            if (chamber.ServerType != ServerType.None)
+                sensors.Add(NewSensor(sensors.Count, SensorType.Humidity, "Humidity sensor"));
             return sensors;
         }
 
