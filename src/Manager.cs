@@ -946,15 +946,14 @@ namespace FeanorConfig
 
         /// <summary>
         /// Backs up the database to a path on the SQL Server host, then copies that file to the
-        /// second location. Each step repeats until its target file exists as seen from this
-        /// machine. The local File.Exists check can therefore only succeed when both refer to the
-        /// same disk.
+        /// second location. Each step runs once, and only when its target file does not exist as
+        /// seen from this machine; a step that fails shows its error and ends the backup.
         /// </summary>
         private void btnDatabaseBackup_Click(object sender, EventArgs e)
         {
             SqlConnection con = new SqlConnection(ConfigurationManager.ConnectionStrings["FEANOR"].ConnectionString);
 
-            while (File.Exists(txtbBackupFile.Text) == false)
+            if (File.Exists(txtbBackupFile.Text) == false)
             {
                 try
                 {
@@ -968,6 +967,7 @@ namespace FeanorConfig
                 catch
                 {
                     MessageBox.Show("Error during local DB backup!");
+                    return;
                 }
                 finally
                 {
@@ -978,7 +978,7 @@ namespace FeanorConfig
             MessageBox.Show("Local DB backup succesful!");
         
 
-            while (File.Exists(txtbBackupFileCopy.Text) == false)
+            if (File.Exists(txtbBackupFileCopy.Text) == false)
             {
                 try
                 {
@@ -989,6 +989,7 @@ namespace FeanorConfig
                 catch
                 {
                     MessageBox.Show("Error during server DB backup!");
+                    return;
                 }
             }
 

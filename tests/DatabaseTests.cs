@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Configuration;
 using System.Data.SqlClient;
 using System.IO;
@@ -69,6 +70,44 @@ namespace FeanorConfig.Tests
             }
             Assert.Equal(File.ReadAllBytes(Path.Combine(folder, "backup.bak")), File.ReadAllBytes(Path.Combine(folder, "copy.bak")));
             Assert.True(new FileInfo(Path.Combine(folder, "backup.bak")).Length > 0);
+        }
+
+        /// <summary>
+        /// Clicks Backup and answers its boxes. Should a step retry without end, after three
+        /// seconds both file boxes name a file that exists, which ends the retries.
+        /// </summary>
+        private static List<string> Backup(Manager manager)
+        {
+            using (Timer watchdog = new Timer { Interval = 3000 })
+            {
+                watchdog.Tick += (sender, e) => Ui.Find<TextBox>(manager, "txtbBackupFile").Text = Ui.Find<TextBox>(manager, "txtbBackupFileCopy").Text = typeof(DatabaseTests).Assembly.Location;
+                watchdog.Start();
+                return Ui.Answer(() => Ui.Click(manager, "btnDatabaseBackup"));
+            }
+        }
+
+        [Fact]
+        public void BackupStopsAtTheStepThatFails()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            Directory.CreateDirectory(folder);
+            string missing = Path.Combine(folder, "missing", "backup.bak");
+            using (Manager manager = new Manager())
+            {
+                manager.Show();
+                Ui.Menu(manager, "databaseToolStripMenuItem");
+                TextBox backup = Ui.Find<TextBox>(manager, "txtbBackupFile");
+                TextBox copy = Ui.Find<TextBox>(manager, "txtbBackupFileCopy");
+
+                backup.Text = missing;
+                copy.Text = Path.Combine(folder, "copy.bak");
+                Assert.Equal(new[] { "Error during local DB backup!" }, Backup(manager));
+                Assert.False(File.Exists(copy.Text));
+
+                backup.Text = Path.Combine(folder, "backup.bak");
+                copy.Text = missing;
+                Assert.Equal(new[] { "Local DB backup succesful!", "Error during server DB backup!" }, Backup(manager));
+            }
         }
 
         [Theory]
