@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Net;
 using System.Drawing.Drawing2D;
+using System.Globalization;
 
 namespace FeanorConfig
 {
@@ -75,20 +76,35 @@ namespace FeanorConfig
 
         private void btnSetParameters_Click(object sender, EventArgs e)
         {
+            // Every value that will be sent must be a number before the first command goes out,
+            // so the chamber never keeps new temperature limits with its old humidity limits.
+            TextBox[] limits = String.IsNullOrEmpty(HumiTarget.Text)
+                ? new TextBox[] { TempTarget, TempHigh, TempLow }
+                : new TextBox[] { TempTarget, TempHigh, TempLow, HumiTarget, HumiHigh, HumiLow };
+            double limit;
+            foreach (TextBox box in limits)
+            {
+                if (!Double.TryParse(box.Text, out limit))
+                {
+                    MessageBox.Show("Target and limits should be decimal numbers!");
+                    return;
+                }
+            }
+
             //Setting the temperature limits
             double TargetTemp = Double.Parse(TempTarget.Text);
-            // Fixes one decimal place, so 25 becomes "25.0" and 25.46 becomes "25.5". The
-            // separator follows the current culture for both parsing and formatting.
-            string TargetTempString = String.Format("{0:0.0}", TargetTemp);
+            // Fixes one decimal place, so 25 becomes "25.0" and 25.46 becomes "25.5". Parsing
+            // follows the current culture; the command always takes a point, as commas separate
+            // its fields.
+            string TargetTempString = String.Format(CultureInfo.InvariantCulture, "{0:0.0}", TargetTemp);
 
             double HighTemp = Double.Parse(TempHigh.Text);
-            string HighTempString = String.Format("{0:0.0}", HighTemp);
+            string HighTempString = String.Format(CultureInfo.InvariantCulture, "{0:0.0}", HighTemp);
            
             double LowTemp = Double.Parse(TempLow.Text);
-            string LowTempString = String.Format("{0:0.0}", LowTemp);
+            string LowTempString = String.Format(CultureInfo.InvariantCulture, "{0:0.0}", LowTemp);
 
-            // Builds a command like "TEMP, S25.0 H30.0 L20.0". Parse throws on empty or
-            // non-numeric input before anything is sent.
+            // Builds a command like "TEMP, S25.0 H30.0 L20.0".
             string TempTxt = "TEMP, S";
             TempTxt += TargetTempString;
             TempTxt += " H";
@@ -107,13 +123,13 @@ namespace FeanorConfig
             {
                 //Setting the humidity limits
                 double TargetHumi = Double.Parse(HumiTarget.Text);
-                string TargetHumiString = String.Format("{0:0.0}", TargetHumi);
+                string TargetHumiString = String.Format(CultureInfo.InvariantCulture, "{0:0.0}", TargetHumi);
 
                 double HighHumi = Double.Parse(HumiHigh.Text);
-                string HighHumiString = String.Format("{0:0.0}", HighHumi);
+                string HighHumiString = String.Format(CultureInfo.InvariantCulture, "{0:0.0}", HighHumi);
 
                 double LowHumi = Double.Parse(HumiLow.Text);
-                string LowHumiString = String.Format("{0:0.0}", LowHumi);
+                string LowHumiString = String.Format(CultureInfo.InvariantCulture, "{0:0.0}", LowHumi);
 
                 string HumiTxt = "HUMI,S";
                 HumiTxt += TargetHumiString;

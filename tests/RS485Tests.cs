@@ -1,4 +1,6 @@
+using System.Globalization;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Alveren.Feanor.Model;
 using Xunit;
@@ -97,6 +99,45 @@ namespace FeanorConfig.Tests
                 string node = Ui.NodeStatus("127.0.0.10");
                 Assert.Contains("<td>Temperature S H L</td><td>25.5 30.0 -20.0</td>", node);
                 Assert.Contains("<td>Humidity S H L</td><td>off</td>", node);
+            }
+        }
+
+        [Fact]
+        public void SetPointsGoOutWithADecimalPointUnderACommaCulture()
+        {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("nl-NL");
+            try
+            {
+                using (Manager manager = Ui.OpenChamber(Ui.AddChamber(764, "127.0.0.8", ServerType.DeltaTemperatureHumidity, rs485: true)))
+                using (RS485_Comm console = OpenConsole(manager))
+                {
+                    EnterSetPoints(console, "25,46", "30", "-20,04", "60", "80,5", "40");
+                    Ui.Click(console, "btnSetParameters");
+                    string node = Ui.NodeStatus("127.0.0.8");
+                    Assert.Contains("<td>Temperature S H L</td><td>25.5 30.0 -20.0</td>", node);
+                    Assert.Contains("<td>Humidity S H L</td><td>60.0 80.5 40.0</td>", node);
+                }
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
+        public void SetPointsThatAreNoNumbersSendNothing()
+        {
+            using (Manager manager = Ui.OpenChamber(Ui.AddChamber(765, "127.0.0.7", ServerType.DeltaTemperatureHumidity, rs485: true)))
+            using (RS485_Comm console = OpenConsole(manager))
+            {
+                EnterSetPoints(console, "25", "30", "20", "60", "", "40");
+                Assert.Equal(new[] { "Target and limits should be decimal numbers!" }, Ui.Answer(() => Ui.Click(console, "btnSetParameters")));
+                EnterSetPoints(console, "", "30", "20", "", "", "");
+                Assert.Equal(new[] { "Target and limits should be decimal numbers!" }, Ui.Answer(() => Ui.Click(console, "btnSetParameters")));
+                string node = Ui.NodeStatus("127.0.0.7");
+                Assert.Contains("<td>Temperature S H L</td><td>23.0 100.0 -40.0</td>", node);
+                Assert.Contains("<td>Humidity S H L</td><td>50.0 100.0 0.0</td>", node);
             }
         }
     }
