@@ -128,6 +128,9 @@ namespace FeanorConfig
                 return;
             }
 
+            if (chamber == null)
+                return;
+
             // The power supply socket group appears only for the two Delta server types, because
             // only those use button1_Click.
             if (chamber.ServerType == ServerType.DeltaHumidistat | chamber.ServerType == ServerType.DeltaTemperatureHumidity)
@@ -138,10 +141,6 @@ namespace FeanorConfig
             {
                 gbDeltaIP.Visible = false;
             }
-
-
-            if (chamber == null)
-                return;
 
             cboxChambersEditServerType.Text = chamber.ServerType.ToText();
             txtbChambersEditDescription.Text = chamber.Description;
@@ -406,9 +405,9 @@ namespace FeanorConfig
                 // The sensor is found by ID equal to the list position. This only works while the
                 // sensor IDs of a chamber run 0, 1, 2… in list order.
                 sensor = new Sensors().GetByChamber(chamberPK).Find(s => s.ID == lbSensorsEdit.SelectedIndex);
-                lblSensorEditPK.Text = sensor.PK.ToString();
                 if (sensor == null)
                     return;
+                lblSensorEditPK.Text = sensor.PK.ToString();
             }
             catch (Exception ex)
             {
