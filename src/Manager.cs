@@ -880,8 +880,8 @@ namespace FeanorConfig
 
         /// <summary>
         /// Sends the power supply socket IP and port to the node on port 8080 as
-        /// "&lt;socket&gt;,ip,port,&lt;/socket&gt;". The port must parse as an integer, otherwise
-        /// int.Parse throws before any request is made.
+        /// "&lt;socket&gt;,ip,port,&lt;/socket&gt;". A port that is no whole number, or a node that
+        /// does not answer, shows a message instead.
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
@@ -890,12 +890,19 @@ namespace FeanorConfig
             chamber = new Chambers().GetByPK(chamberPK);
             Server server = Servers.GetInstanceByChamber(chamber);
 
+            int port;
+            if (!int.TryParse(textBox2.Text, out port))
+            {
+                MessageBox.Show("Socket port should be a whole number!");
+                return;
+            }
+
             string str2;
 
             str2 = "<socket>,";
             str2 += textBox1.Text;
             str2 += ",";
-            str2 += int.Parse(textBox2.Text);
+            str2 += port;
             str2 += ",</socket>";
             
             try
@@ -907,7 +914,10 @@ namespace FeanorConfig
 
                 }
             }
-            catch { }
+            catch
+            {
+                MessageBox.Show("No response from CMS-2 node");
+            }
      
         }
         /// <summary>
