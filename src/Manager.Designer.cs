@@ -17,6 +17,7 @@ namespace FeanorConfig
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Manager));
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.menuChambers = new System.Windows.Forms.ToolStripMenuItem();
@@ -119,7 +120,7 @@ namespace FeanorConfig
             this.txtbBackupFile = new System.Windows.Forms.TextBox();
             this.pnlInfoLabel = new System.Windows.Forms.Panel();
             this.lblInfo = new System.Windows.Forms.Label();
-            this.timerDBbackup = new System.Windows.Forms.Timer();
+            this.timerDBbackup = new System.Windows.Forms.Timer(this.components);
             this.cbSuperUser = new System.Windows.Forms.CheckBox();
             this.menuStrip1.SuspendLayout();
             this.pnlMenuChambers.SuspendLayout();
