@@ -299,7 +299,7 @@ namespace FeanorConfig
             0,
             0,
             0});
-            this.numAddress.ValueChanged += new System.EventHandler(this.numericUpDown1_ValueChanged);
+            this.numAddress.ValueChanged += new System.EventHandler(this.numAddress_ValueChanged);
             // 
             // gbChamberConditions
             // 
@@ -438,7 +438,7 @@ namespace FeanorConfig
             this.HumiTarget.Name = "HumiTarget";
             this.HumiTarget.Size = new System.Drawing.Size(62, 27);
             this.HumiTarget.TabIndex = 28;
-            this.HumiTarget.TextChanged += new System.EventHandler(this.textBox4_TextChanged);
+            this.HumiTarget.TextChanged += new System.EventHandler(this.HumiTarget_TextChanged);
             // 
             // label13
             // 

@@ -30,26 +30,26 @@ namespace FeanorConfig
         }
         private void ConditionsButton_Click(object sender, EventArgs e)
         {
-            string temp = RS485_Sender(RSurl.Text, "MON?");
-            if (temp == null) return;
+            string response = RS485_Sender(RSurl.Text, "MON?");
+            if (response == null) return;
             // The reply is expected as comma-separated temperature, humidity, mode and alarm
             // count. Shorter replies leave the displayed values unchanged.
-            string[] RSchamber_conditions = temp.Split(',');
+            string[] RSchamber_conditions = response.Split(',');
             if (RSchamber_conditions.Length < 4) return;
-            RStemp.Text = RSchamber_conditions[0].ToString();
-            RShumi.Text = RSchamber_conditions[1].ToString();
-            RSmode.Text = RSchamber_conditions[2].ToString();
-            RSalarm.Text = RSchamber_conditions[3].ToString();
+            RStemp.Text = RSchamber_conditions[0];
+            RShumi.Text = RSchamber_conditions[1];
+            RSmode.Text = RSchamber_conditions[2];
+            RSalarm.Text = RSchamber_conditions[3];
         }
 
-        public void numericUpDown1_ValueChanged(object sender, EventArgs e)
+        public void numAddress_ValueChanged(object sender, EventArgs e)
         {
             if (numAddress.Value < 10)
             {
                 
                 // Pads single-digit addresses to two characters, for example 7 becomes "07". The
                 // control allows only 1 to 16, so at most two digits are ever produced.
-                Globals.RSaddress = 0.ToString() + numAddress.Value.ToString();
+                Globals.RSaddress = "0" + numAddress.Value.ToString();
                 
             }
             else
@@ -69,7 +69,7 @@ namespace FeanorConfig
 
         }
 
-        private void textBox4_TextChanged(object sender, EventArgs e)
+        private void HumiTarget_TextChanged(object sender, EventArgs e)
         {
 
         }
@@ -179,19 +179,19 @@ namespace FeanorConfig
             RSinput.Text = "";
 
             Console.WriteLine(Globals.RSaddress);
-            string json = "<RS485>,";
-            json += Globals.RSaddress;
-            json += ",";
-            json += command;
-            json += "\r\n";
-            json += "</RS485>";
+            string frame = "<RS485>,";
+            frame += Globals.RSaddress;
+            frame += ",";
+            frame += command;
+            frame += "\r\n";
+            frame += "</RS485>";
 
             try
             {
                 using (WebClient Client = new WebClient())
                 {
-                    Console.WriteLine(json);
-                    string response = Client.UploadString(URL, json);
+                    Console.WriteLine(frame);
+                    string response = Client.UploadString(URL, frame);
                     Console.WriteLine(response);
                     RSinput.Text = response;
                     RS485_ErrorCheck(response);
