@@ -120,7 +120,7 @@ namespace FeanorConfig
 
             try
             {
-                chamber = new Chambers().GetAll().ToList().Find(c => c.MIDSandDescription == (string)lboxChambers.SelectedItem);
+                chamber = new Chambers().GetAll().Find(c => c.MIDSandDescription == (string)lboxChambers.SelectedItem);
             }
             catch (Exception ex)
             {
@@ -153,7 +153,7 @@ namespace FeanorConfig
             cbHumidity.Checked = chamber.Humidity;
             // The NumericUpDown only accepts 5 to 86400. A stored interval outside that range
             // makes the assignment throw.
-            nudChambersEditInterval.Value = (decimal)chamber.Interval;
+            nudChambersEditInterval.Value = chamber.Interval;
             cboxRS485.Checked = chamber.RS485;
 
             // The RS485 button follows the stored chamber flag, not the checkbox being edited.
@@ -246,7 +246,7 @@ namespace FeanorConfig
             {
                 // The duplicate checks only compare against active chambers. An inactive chamber
                 // may share a MIDS or network with a new one.
-                currentChambers = new Chambers().GetAllActive().ToList();
+                currentChambers = new Chambers().GetAllActive();
             }
             catch (Exception ex)
             {
@@ -779,9 +779,9 @@ namespace FeanorConfig
                 using (var client = new WebClient())
                 {
 
-                    string command = client.DownloadString(server.URL + "reboot");
+                    string response = client.DownloadString(server.URL + "reboot");
 
-                    if (command == "OK")
+                    if (response == "OK")
                     {
                         MessageBox.Show("Reboot successful");
                     }
@@ -809,9 +809,9 @@ namespace FeanorConfig
 
                 using (var client = new WebClient())
                 {
-                    string command = client.DownloadString(server.URL + "shutdown");
+                    string response = client.DownloadString(server.URL + "shutdown");
 
-                    if (command == "OK")
+                    if (response == "OK")
                     {
                         MessageBox.Show("Shutdown successful");
                     }
@@ -838,7 +838,7 @@ namespace FeanorConfig
             {
                 using (var client = new WebClient())
                 {
-                    string command = client.DownloadString(server.URL + "status");
+                    string response = client.DownloadString(server.URL + "status");
 
 
                     Nodestatus nstatusform = new Nodestatus();// this is our form that we want to open into a different form
@@ -848,10 +848,9 @@ namespace FeanorConfig
                     {
                         nstatusform.webBrowser1.Document.Write(string.Empty);
                     }
-                    nstatusform.webBrowser1.DocumentText = command;
+                    nstatusform.webBrowser1.DocumentText = response;
 
-                    string nURL = server.URL+"status";
-                    nstatusform.nodeURL.Text = nURL;
+                    nstatusform.nodeURL.Text = server.URL + "status";
 
                 }
             }
@@ -885,9 +884,8 @@ namespace FeanorConfig
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
-            Chamber chamber;
             int chamberPK = int.Parse(lblChambersEditPK.Text);
-            chamber = new Chambers().GetByPK(chamberPK);
+            Chamber chamber = new Chambers().GetByPK(chamberPK);
             Server server = Servers.GetInstanceByChamber(chamber);
 
             int port;
@@ -897,20 +895,18 @@ namespace FeanorConfig
                 return;
             }
 
-            string str2;
-
-            str2 = "<socket>,";
-            str2 += textBox1.Text;
-            str2 += ",";
-            str2 += port;
-            str2 += ",</socket>";
+            string frame = "<socket>,";
+            frame += textBox1.Text;
+            frame += ",";
+            frame += port;
+            frame += ",</socket>";
             
             try
             {
                 using (var client = new WebClient())
                 {
                     string url = "http://" + chamber.Network + ":8080/";
-                    client.UploadString(url, str2);
+                    client.UploadString(url, frame);
 
                 }
             }
