@@ -26,10 +26,10 @@ namespace FeanorConfig
             this.rS485ChambersToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.pnlMenuChambers = new System.Windows.Forms.Panel();
             this.gbDeltaIP = new System.Windows.Forms.GroupBox();
-            this.button1 = new System.Windows.Forms.Button();
+            this.btnDeltaIPSet = new System.Windows.Forms.Button();
             this.label11 = new System.Windows.Forms.Label();
-            this.textBox1 = new System.Windows.Forms.TextBox();
-            this.textBox2 = new System.Windows.Forms.TextBox();
+            this.txtbDeltaIP = new System.Windows.Forms.TextBox();
+            this.txtbDeltaPort = new System.Windows.Forms.TextBox();
             this.label25 = new System.Windows.Forms.Label();
             this.label8 = new System.Windows.Forms.Label();
             this.gbSensorsEdit = new System.Windows.Forms.GroupBox();
@@ -38,9 +38,9 @@ namespace FeanorConfig
             this.Reboot = new System.Windows.Forms.Button();
             this.Shutdown = new System.Windows.Forms.Button();
             this.pnlSensorEdit = new System.Windows.Forms.Panel();
-            this.button3 = new System.Windows.Forms.Button();
-            this.label18 = new System.Windows.Forms.Label();
-            this.label17 = new System.Windows.Forms.Label();
+            this.btnCalibrationHelp = new System.Windows.Forms.Button();
+            this.lblSensorEditGain = new System.Windows.Forms.Label();
+            this.lblSensorEditOffset = new System.Windows.Forms.Label();
             this.label16 = new System.Windows.Forms.Label();
             this.label15 = new System.Windows.Forms.Label();
             this.label32 = new System.Windows.Forms.Label();
@@ -96,22 +96,22 @@ namespace FeanorConfig
             this.lblChambersEditPK = new System.Windows.Forms.Label();
             this.label14 = new System.Windows.Forms.Label();
             this.lblSensorEditPK = new System.Windows.Forms.Label();
-            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.gbRS485Chambers = new System.Windows.Forms.GroupBox();
             this.dgvRS485 = new System.Windows.Forms.DataGridView();
             this.Chamber = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Temperature = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Humidity = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Mode = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Number_of_alarms = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.button4 = new System.Windows.Forms.Button();
+            this.btnRS485ChambersClose = new System.Windows.Forms.Button();
             this.pnlDatabaseBackup = new System.Windows.Forms.FlowLayoutPanel();
-            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.gbDatabaseManager = new System.Windows.Forms.GroupBox();
             this.btnDeleteTwoYear = new System.Windows.Forms.Button();
             this.btnDeleteHalfYear = new System.Windows.Forms.Button();
             this.btnDeleteOneYear = new System.Windows.Forms.Button();
             this.label29 = new System.Windows.Forms.Label();
             this.lblFirstResult = new System.Windows.Forms.Label();
-            this.button2 = new System.Windows.Forms.Button();
+            this.btnDatabaseCancel = new System.Windows.Forms.Button();
             this.label27 = new System.Windows.Forms.Label();
             this.label26 = new System.Windows.Forms.Label();
             this.lblPnlMenuChambers = new System.Windows.Forms.Label();
@@ -129,9 +129,9 @@ namespace FeanorConfig
             this.pnlSensorEdit.SuspendLayout();
             this.gboxChamberEdit.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.nudChambersEditInterval)).BeginInit();
-            this.groupBox2.SuspendLayout();
+            this.gbRS485Chambers.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvRS485)).BeginInit();
-            this.groupBox1.SuspendLayout();
+            this.gbDatabaseManager.SuspendLayout();
             this.pnlInfoLabel.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -194,9 +194,9 @@ namespace FeanorConfig
             this.pnlMenuChambers.Controls.Add(this.lblChambersEditPK);
             this.pnlMenuChambers.Controls.Add(this.label14);
             this.pnlMenuChambers.Controls.Add(this.lblSensorEditPK);
-            this.pnlMenuChambers.Controls.Add(this.groupBox2);
+            this.pnlMenuChambers.Controls.Add(this.gbRS485Chambers);
             this.pnlMenuChambers.Controls.Add(this.pnlDatabaseBackup);
-            this.pnlMenuChambers.Controls.Add(this.groupBox1);
+            this.pnlMenuChambers.Controls.Add(this.gbDatabaseManager);
             this.pnlMenuChambers.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.pnlMenuChambers.ForeColor = System.Drawing.SystemColors.ButtonHighlight;
             this.pnlMenuChambers.Location = new System.Drawing.Point(12, 29);
@@ -206,10 +206,10 @@ namespace FeanorConfig
             // 
             // gbDeltaIP
             // 
-            this.gbDeltaIP.Controls.Add(this.button1);
+            this.gbDeltaIP.Controls.Add(this.btnDeltaIPSet);
             this.gbDeltaIP.Controls.Add(this.label11);
-            this.gbDeltaIP.Controls.Add(this.textBox1);
-            this.gbDeltaIP.Controls.Add(this.textBox2);
+            this.gbDeltaIP.Controls.Add(this.txtbDeltaIP);
+            this.gbDeltaIP.Controls.Add(this.txtbDeltaPort);
             this.gbDeltaIP.Controls.Add(this.label25);
             this.gbDeltaIP.ForeColor = System.Drawing.SystemColors.ButtonHighlight;
             this.gbDeltaIP.Location = new System.Drawing.Point(23, 613);
@@ -220,16 +220,16 @@ namespace FeanorConfig
             this.gbDeltaIP.Text = "Powersupply IP + Port";
             this.gbDeltaIP.Visible = false;
             // 
-            // button1
+            // btnDeltaIPSet
             // 
-            this.button1.BackColor = System.Drawing.Color.DimGray;
-            this.button1.Location = new System.Drawing.Point(10, 64);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(388, 30);
-            this.button1.TabIndex = 51;
-            this.button1.Text = "Set";
-            this.button1.UseVisualStyleBackColor = false;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.btnDeltaIPSet.BackColor = System.Drawing.Color.DimGray;
+            this.btnDeltaIPSet.Location = new System.Drawing.Point(10, 64);
+            this.btnDeltaIPSet.Name = "btnDeltaIPSet";
+            this.btnDeltaIPSet.Size = new System.Drawing.Size(388, 30);
+            this.btnDeltaIPSet.TabIndex = 51;
+            this.btnDeltaIPSet.Text = "Set";
+            this.btnDeltaIPSet.UseVisualStyleBackColor = false;
+            this.btnDeltaIPSet.Click += new System.EventHandler(this.btnDeltaIPSet_Click);
             // 
             // label11
             // 
@@ -240,25 +240,25 @@ namespace FeanorConfig
             this.label11.TabIndex = 49;
             this.label11.Text = "Socket IP";
             // 
-            // textBox1
+            // txtbDeltaIP
             // 
-            this.textBox1.BackColor = System.Drawing.Color.Silver;
-            this.textBox1.ForeColor = System.Drawing.SystemColors.InactiveCaptionText;
-            this.textBox1.Location = new System.Drawing.Point(93, 29);
-            this.textBox1.Name = "textBox1";
-            this.textBox1.Size = new System.Drawing.Size(118, 26);
-            this.textBox1.TabIndex = 47;
-            this.textBox1.Text = "192.168.1.35";
+            this.txtbDeltaIP.BackColor = System.Drawing.Color.Silver;
+            this.txtbDeltaIP.ForeColor = System.Drawing.SystemColors.InactiveCaptionText;
+            this.txtbDeltaIP.Location = new System.Drawing.Point(93, 29);
+            this.txtbDeltaIP.Name = "txtbDeltaIP";
+            this.txtbDeltaIP.Size = new System.Drawing.Size(118, 26);
+            this.txtbDeltaIP.TabIndex = 47;
+            this.txtbDeltaIP.Text = "192.168.1.35";
             // 
-            // textBox2
+            // txtbDeltaPort
             // 
-            this.textBox2.BackColor = System.Drawing.Color.Silver;
-            this.textBox2.ForeColor = System.Drawing.SystemColors.InactiveCaptionText;
-            this.textBox2.Location = new System.Drawing.Point(348, 29);
-            this.textBox2.Name = "textBox2";
-            this.textBox2.Size = new System.Drawing.Size(50, 26);
-            this.textBox2.TabIndex = 48;
-            this.textBox2.Text = "8462";
+            this.txtbDeltaPort.BackColor = System.Drawing.Color.Silver;
+            this.txtbDeltaPort.ForeColor = System.Drawing.SystemColors.InactiveCaptionText;
+            this.txtbDeltaPort.Location = new System.Drawing.Point(348, 29);
+            this.txtbDeltaPort.Name = "txtbDeltaPort";
+            this.txtbDeltaPort.Size = new System.Drawing.Size(50, 26);
+            this.txtbDeltaPort.TabIndex = 48;
+            this.txtbDeltaPort.Text = "8462";
             // 
             // label25
             // 
@@ -343,9 +343,9 @@ namespace FeanorConfig
             // 
             // pnlSensorEdit
             // 
-            this.pnlSensorEdit.Controls.Add(this.button3);
-            this.pnlSensorEdit.Controls.Add(this.label18);
-            this.pnlSensorEdit.Controls.Add(this.label17);
+            this.pnlSensorEdit.Controls.Add(this.btnCalibrationHelp);
+            this.pnlSensorEdit.Controls.Add(this.lblSensorEditGain);
+            this.pnlSensorEdit.Controls.Add(this.lblSensorEditOffset);
             this.pnlSensorEdit.Controls.Add(this.label16);
             this.pnlSensorEdit.Controls.Add(this.label15);
             this.pnlSensorEdit.Controls.Add(this.label32);
@@ -379,36 +379,36 @@ namespace FeanorConfig
             this.pnlSensorEdit.Size = new System.Drawing.Size(317, 614);
             this.pnlSensorEdit.TabIndex = 8;
             // 
-            // button3
+            // btnCalibrationHelp
             // 
-            this.button3.BackColor = System.Drawing.Color.DimGray;
-            this.button3.Location = new System.Drawing.Point(22, 558);
-            this.button3.Name = "button3";
-            this.button3.Size = new System.Drawing.Size(68, 46);
-            this.button3.TabIndex = 58;
-            this.button3.Text = "Help";
-            this.button3.UseVisualStyleBackColor = false;
-            this.button3.Click += new System.EventHandler(this.button3_Click);
+            this.btnCalibrationHelp.BackColor = System.Drawing.Color.DimGray;
+            this.btnCalibrationHelp.Location = new System.Drawing.Point(22, 558);
+            this.btnCalibrationHelp.Name = "btnCalibrationHelp";
+            this.btnCalibrationHelp.Size = new System.Drawing.Size(68, 46);
+            this.btnCalibrationHelp.TabIndex = 58;
+            this.btnCalibrationHelp.Text = "Help";
+            this.btnCalibrationHelp.UseVisualStyleBackColor = false;
+            this.btnCalibrationHelp.Click += new System.EventHandler(this.btnCalibrationHelp_Click);
             // 
-            // label18
+            // lblSensorEditGain
             // 
-            this.label18.AutoSize = true;
-            this.label18.ForeColor = System.Drawing.SystemColors.ControlDark;
-            this.label18.Location = new System.Drawing.Point(114, 528);
-            this.label18.Name = "label18";
-            this.label18.Size = new System.Drawing.Size(85, 20);
-            this.label18.TabIndex = 57;
-            this.label18.Text = "c0 (offset):";
+            this.lblSensorEditGain.AutoSize = true;
+            this.lblSensorEditGain.ForeColor = System.Drawing.SystemColors.ControlDark;
+            this.lblSensorEditGain.Location = new System.Drawing.Point(114, 528);
+            this.lblSensorEditGain.Name = "lblSensorEditGain";
+            this.lblSensorEditGain.Size = new System.Drawing.Size(85, 20);
+            this.lblSensorEditGain.TabIndex = 57;
+            this.lblSensorEditGain.Text = "c0 (offset):";
             // 
-            // label17
+            // lblSensorEditOffset
             // 
-            this.label17.AutoSize = true;
-            this.label17.ForeColor = System.Drawing.SystemColors.ControlDark;
-            this.label17.Location = new System.Drawing.Point(114, 508);
-            this.label17.Name = "label17";
-            this.label17.Size = new System.Drawing.Size(85, 20);
-            this.label17.TabIndex = 56;
-            this.label17.Text = "c0 (offset):";
+            this.lblSensorEditOffset.AutoSize = true;
+            this.lblSensorEditOffset.ForeColor = System.Drawing.SystemColors.ControlDark;
+            this.lblSensorEditOffset.Location = new System.Drawing.Point(114, 508);
+            this.lblSensorEditOffset.Name = "lblSensorEditOffset";
+            this.lblSensorEditOffset.Size = new System.Drawing.Size(85, 20);
+            this.lblSensorEditOffset.TabIndex = 56;
+            this.lblSensorEditOffset.Text = "c0 (offset):";
             // 
             // label16
             // 
@@ -998,19 +998,19 @@ namespace FeanorConfig
             this.lblSensorEditPK.TabIndex = 19;
             this.lblSensorEditPK.Text = "-1";
             // 
-            // groupBox2
+            // gbRS485Chambers
             // 
-            this.groupBox2.BackColor = System.Drawing.Color.DimGray;
-            this.groupBox2.Controls.Add(this.dgvRS485);
-            this.groupBox2.Controls.Add(this.button4);
-            this.groupBox2.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.groupBox2.ForeColor = System.Drawing.SystemColors.ButtonHighlight;
-            this.groupBox2.Location = new System.Drawing.Point(549, 15);
-            this.groupBox2.Name = "groupBox2";
-            this.groupBox2.Size = new System.Drawing.Size(682, 336);
-            this.groupBox2.TabIndex = 8;
-            this.groupBox2.TabStop = false;
-            this.groupBox2.Text = "RS485 Chambers";
+            this.gbRS485Chambers.BackColor = System.Drawing.Color.DimGray;
+            this.gbRS485Chambers.Controls.Add(this.dgvRS485);
+            this.gbRS485Chambers.Controls.Add(this.btnRS485ChambersClose);
+            this.gbRS485Chambers.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.gbRS485Chambers.ForeColor = System.Drawing.SystemColors.ButtonHighlight;
+            this.gbRS485Chambers.Location = new System.Drawing.Point(549, 15);
+            this.gbRS485Chambers.Name = "gbRS485Chambers";
+            this.gbRS485Chambers.Size = new System.Drawing.Size(682, 336);
+            this.gbRS485Chambers.TabIndex = 8;
+            this.gbRS485Chambers.TabStop = false;
+            this.gbRS485Chambers.Text = "RS485 Chambers";
             // 
             // dgvRS485
             // 
@@ -1053,16 +1053,16 @@ namespace FeanorConfig
             this.Number_of_alarms.HeaderText = "Number of alarms";
             this.Number_of_alarms.Name = "Number_of_alarms";
             // 
-            // button4
+            // btnRS485ChambersClose
             // 
-            this.button4.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
-            this.button4.Location = new System.Drawing.Point(580, 280);
-            this.button4.Name = "button4";
-            this.button4.Size = new System.Drawing.Size(86, 43);
-            this.button4.TabIndex = 0;
-            this.button4.Text = "Close";
-            this.button4.UseVisualStyleBackColor = true;
-            this.button4.Click += new System.EventHandler(this.button4_Click);
+            this.btnRS485ChambersClose.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.btnRS485ChambersClose.Location = new System.Drawing.Point(580, 280);
+            this.btnRS485ChambersClose.Name = "btnRS485ChambersClose";
+            this.btnRS485ChambersClose.Size = new System.Drawing.Size(86, 43);
+            this.btnRS485ChambersClose.TabIndex = 0;
+            this.btnRS485ChambersClose.Text = "Close";
+            this.btnRS485ChambersClose.UseVisualStyleBackColor = true;
+            this.btnRS485ChambersClose.Click += new System.EventHandler(this.btnRS485ChambersClose_Click);
             // 
             // pnlDatabaseBackup
             // 
@@ -1072,30 +1072,30 @@ namespace FeanorConfig
             this.pnlDatabaseBackup.TabIndex = 3;
             this.pnlDatabaseBackup.Visible = false;
             // 
-            // groupBox1
+            // gbDatabaseManager
             // 
-            this.groupBox1.BackColor = System.Drawing.Color.DimGray;
-            this.groupBox1.Controls.Add(this.btnDeleteTwoYear);
-            this.groupBox1.Controls.Add(this.btnDeleteHalfYear);
-            this.groupBox1.Controls.Add(this.btnDeleteOneYear);
-            this.groupBox1.Controls.Add(this.label29);
-            this.groupBox1.Controls.Add(this.lblFirstResult);
-            this.groupBox1.Controls.Add(this.button2);
-            this.groupBox1.Controls.Add(this.label27);
-            this.groupBox1.Controls.Add(this.label26);
-            this.groupBox1.Controls.Add(this.lblPnlMenuChambers);
-            this.groupBox1.Controls.Add(this.btnDatabaseBackup);
-            this.groupBox1.Controls.Add(this.txtbBackupFileCopy);
-            this.groupBox1.Controls.Add(this.txtbBackupFile);
-            this.groupBox1.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.groupBox1.ForeColor = System.Drawing.SystemColors.ButtonHighlight;
-            this.groupBox1.Location = new System.Drawing.Point(3, 5);
-            this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(1127, 672);
-            this.groupBox1.TabIndex = 0;
-            this.groupBox1.TabStop = false;
-            this.groupBox1.Text = "Database manager";
-            this.groupBox1.Visible = false;
+            this.gbDatabaseManager.BackColor = System.Drawing.Color.DimGray;
+            this.gbDatabaseManager.Controls.Add(this.btnDeleteTwoYear);
+            this.gbDatabaseManager.Controls.Add(this.btnDeleteHalfYear);
+            this.gbDatabaseManager.Controls.Add(this.btnDeleteOneYear);
+            this.gbDatabaseManager.Controls.Add(this.label29);
+            this.gbDatabaseManager.Controls.Add(this.lblFirstResult);
+            this.gbDatabaseManager.Controls.Add(this.btnDatabaseCancel);
+            this.gbDatabaseManager.Controls.Add(this.label27);
+            this.gbDatabaseManager.Controls.Add(this.label26);
+            this.gbDatabaseManager.Controls.Add(this.lblPnlMenuChambers);
+            this.gbDatabaseManager.Controls.Add(this.btnDatabaseBackup);
+            this.gbDatabaseManager.Controls.Add(this.txtbBackupFileCopy);
+            this.gbDatabaseManager.Controls.Add(this.txtbBackupFile);
+            this.gbDatabaseManager.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.gbDatabaseManager.ForeColor = System.Drawing.SystemColors.ButtonHighlight;
+            this.gbDatabaseManager.Location = new System.Drawing.Point(3, 5);
+            this.gbDatabaseManager.Name = "gbDatabaseManager";
+            this.gbDatabaseManager.Size = new System.Drawing.Size(1127, 672);
+            this.gbDatabaseManager.TabIndex = 0;
+            this.gbDatabaseManager.TabStop = false;
+            this.gbDatabaseManager.Text = "Database manager";
+            this.gbDatabaseManager.Visible = false;
             // 
             // btnDeleteTwoYear
             // 
@@ -1150,16 +1150,16 @@ namespace FeanorConfig
             this.lblFirstResult.TabIndex = 6;
             this.lblFirstResult.Text = "label28";
             // 
-            // button2
+            // btnDatabaseCancel
             // 
-            this.button2.BackColor = System.Drawing.Color.Gray;
-            this.button2.Location = new System.Drawing.Point(749, 233);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(133, 41);
-            this.button2.TabIndex = 5;
-            this.button2.Text = "Cancel";
-            this.button2.UseVisualStyleBackColor = false;
-            this.button2.Click += new System.EventHandler(this.button2_Click);
+            this.btnDatabaseCancel.BackColor = System.Drawing.Color.Gray;
+            this.btnDatabaseCancel.Location = new System.Drawing.Point(749, 233);
+            this.btnDatabaseCancel.Name = "btnDatabaseCancel";
+            this.btnDatabaseCancel.Size = new System.Drawing.Size(133, 41);
+            this.btnDatabaseCancel.TabIndex = 5;
+            this.btnDatabaseCancel.Text = "Cancel";
+            this.btnDatabaseCancel.UseVisualStyleBackColor = false;
+            this.btnDatabaseCancel.Click += new System.EventHandler(this.btnDatabaseCancel_Click);
             // 
             // label27
             // 
@@ -1286,10 +1286,10 @@ namespace FeanorConfig
             this.gboxChamberEdit.ResumeLayout(false);
             this.gboxChamberEdit.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.nudChambersEditInterval)).EndInit();
-            this.groupBox2.ResumeLayout(false);
+            this.gbRS485Chambers.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRS485)).EndInit();
-            this.groupBox1.ResumeLayout(false);
-            this.groupBox1.PerformLayout();
+            this.gbDatabaseManager.ResumeLayout(false);
+            this.gbDatabaseManager.PerformLayout();
             this.pnlInfoLabel.ResumeLayout(false);
             this.pnlInfoLabel.PerformLayout();
             this.ResumeLayout(false);
@@ -1354,21 +1354,21 @@ namespace FeanorConfig
         private System.Windows.Forms.Button Shutdown;
         private System.Windows.Forms.Button NodeState;
         private System.Windows.Forms.Button RS485btn;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button btnDeltaIPSet;
         private System.Windows.Forms.Label label25;
         private System.Windows.Forms.Label label11;
-        private System.Windows.Forms.TextBox textBox2;
-        private System.Windows.Forms.TextBox textBox1;
+        private System.Windows.Forms.TextBox txtbDeltaPort;
+        private System.Windows.Forms.TextBox txtbDeltaIP;
         private System.Windows.Forms.GroupBox gbDeltaIP;
         private System.Windows.Forms.ToolStripMenuItem databaseToolStripMenuItem;
         private System.Windows.Forms.FlowLayoutPanel pnlDatabaseBackup;
-        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.GroupBox gbDatabaseManager;
         private System.Windows.Forms.Button btnDatabaseBackup;
         private System.Windows.Forms.TextBox txtbBackupFileCopy;
         private System.Windows.Forms.TextBox txtbBackupFile;
         private System.Windows.Forms.Label label27;
         private System.Windows.Forms.Label label26;
-        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button btnDatabaseCancel;
         private System.Windows.Forms.Label lblFirstResult;
         private System.Windows.Forms.Label label29;
         private System.Windows.Forms.TextBox tbX3;
@@ -1381,14 +1381,14 @@ namespace FeanorConfig
         private System.Windows.Forms.Label label31;
         private System.Windows.Forms.Label label16;
         private System.Windows.Forms.Label label15;
-        private System.Windows.Forms.Label label17;
-        private System.Windows.Forms.Button button3;
-        private System.Windows.Forms.Label label18;
+        private System.Windows.Forms.Label lblSensorEditOffset;
+        private System.Windows.Forms.Button btnCalibrationHelp;
+        private System.Windows.Forms.Label lblSensorEditGain;
         private System.Windows.Forms.CheckBox cboxRS485;
         private System.Windows.Forms.Label label33;
         private System.Windows.Forms.ToolStripMenuItem rS485ChambersToolStripMenuItem;
-        private System.Windows.Forms.GroupBox groupBox2;
-        private System.Windows.Forms.Button button4;
+        private System.Windows.Forms.GroupBox gbRS485Chambers;
+        private System.Windows.Forms.Button btnRS485ChambersClose;
         private System.Windows.Forms.DataGridView dgvRS485;
         private System.Windows.Forms.DataGridViewTextBoxColumn Chamber;
         private System.Windows.Forms.DataGridViewTextBoxColumn Temperature;

@@ -30,9 +30,9 @@ namespace FeanorConfig
         {
             InitializeComponent();
 
-            groupBox2.Visible = false;
+            gbRS485Chambers.Visible = false;
             pnlDatabaseBackup.Visible = false;
-            groupBox1.Visible = false;
+            gbDatabaseManager.Visible = false;
 
 
             // The title shows the entry assembly's last write date as a yyyyMMdd stamp. A file
@@ -132,7 +132,7 @@ namespace FeanorConfig
                 return;
 
             // The power supply socket group appears only for the two Delta server types, because
-            // only those use button1_Click.
+            // only those use btnDeltaIPSet_Click.
             if (chamber.ServerType == ServerType.DeltaHumidistat | chamber.ServerType == ServerType.DeltaTemperatureHumidity)
             {
                 gbDeltaIP.Visible = true;
@@ -436,10 +436,10 @@ namespace FeanorConfig
                 {
                     lblSensorEditCalibrationPK.Text = calibration.PK.ToString();
                 }
-                // label17 and label18 show the current offset (c0) and gain (c1), rounded to 5
-                // decimals.
-                label17.Text = Math.Round(calibration.Coefficients[0], 5).ToString();
-                label18.Text = Math.Round(calibration.Coefficients[1], 5).ToString();
+                // lblSensorEditOffset and lblSensorEditGain show the current offset (c0) and gain
+                // (c1), rounded to 5 decimals.
+                lblSensorEditOffset.Text = Math.Round(calibration.Coefficients[0], 5).ToString();
+                lblSensorEditGain.Text = Math.Round(calibration.Coefficients[1], 5).ToString();
 
                 tbX1.Text = Math.Round(calibration.Xvalues[0], 5).ToString();
                 tbX2.Text = Math.Round(calibration.Xvalues[1], 5).ToString();
@@ -565,8 +565,8 @@ namespace FeanorConfig
                 coefficients[0] = 0;
                 coefficients[1] = 1;
             }
-            label17.Text = coefficients[0].ToString();
-            label18.Text = coefficients[1].ToString();
+            lblSensorEditOffset.Text = coefficients[0].ToString();
+            lblSensorEditGain.Text = coefficients[1].ToString();
 
             double uncertainty = 0d;
             if (!txtbSensorsEditCalibrationU.Text.TryParseToDouble(ref uncertainty))
@@ -872,9 +872,9 @@ namespace FeanorConfig
             Server server = Servers.GetInstanceByChamber(new Chambers().GetByPK(chamberPK));
             RS485N.RSurl.Text = server.URL;
         }
-        private void button4_Click(object sender, EventArgs e)
+        private void btnRS485ChambersClose_Click(object sender, EventArgs e)
         {
-            groupBox2.Visible = false;
+            gbRS485Chambers.Visible = false;
         }
 
         /// <summary>
@@ -882,21 +882,21 @@ namespace FeanorConfig
         /// "&lt;socket&gt;,ip,port,&lt;/socket&gt;". A port that is no whole number, or a node that
         /// does not answer, shows a message instead.
         /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void btnDeltaIPSet_Click(object sender, EventArgs e)
         {
             int chamberPK = int.Parse(lblChambersEditPK.Text);
             Chamber chamber = new Chambers().GetByPK(chamberPK);
             Server server = Servers.GetInstanceByChamber(chamber);
 
             int port;
-            if (!int.TryParse(textBox2.Text, out port))
+            if (!int.TryParse(txtbDeltaPort.Text, out port))
             {
                 MessageBox.Show("Socket port should be a whole number!");
                 return;
             }
 
             string frame = "<socket>,";
-            frame += textBox1.Text;
+            frame += txtbDeltaIP.Text;
             frame += ",";
             frame += port;
             frame += ",</socket>";
@@ -923,7 +923,7 @@ namespace FeanorConfig
         private void databaseToolStripMenuItem_Click(object sender, EventArgs e)
         {
             pnlDatabaseBackup.Visible = true;
-            groupBox1.Visible = true;
+            gbDatabaseManager.Visible = true;
 
             SqlConnection con = new SqlConnection(ConfigurationManager.ConnectionStrings["FEANOR"].ConnectionString);
 
@@ -1004,11 +1004,11 @@ namespace FeanorConfig
 
         }
     
-        private void button2_Click(object sender, EventArgs e)
+        private void btnDatabaseCancel_Click(object sender, EventArgs e)
         {
             pnlDatabaseBackup.Visible = false;
             pnlDatabaseBackup.Visible = false;
-            groupBox1.Visible = false;
+            gbDatabaseManager.Visible = false;
         }
 
 
@@ -1039,7 +1039,7 @@ namespace FeanorConfig
 
         }
 
-        private void button3_Click(object sender, EventArgs e)
+        private void btnCalibrationHelp_Click(object sender, EventArgs e)
         {
             CalibrationHelpPage cal = new CalibrationHelpPage();
             cal.Show();
@@ -1047,7 +1047,7 @@ namespace FeanorConfig
 
         private void rS485ChambersToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            groupBox2.Visible = true;
+            gbRS485Chambers.Visible = true;
             dgvRS485.DefaultCellStyle.ForeColor = Color.Black;
             dgvRS485.Rows.Clear();
             foreach (var chamber in new Chambers().GetAllActive())

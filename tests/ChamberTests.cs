@@ -168,10 +168,10 @@ namespace FeanorConfig.Tests
                 Assert.Contains("721", listed);
                 Assert.DoesNotContain("722", listed);
                 Assert.DoesNotContain("723", listed);
-                Assert.True(Ui.Find<GroupBox>(manager, "groupBox2").Visible);
+                Assert.True(Ui.Find<GroupBox>(manager, "gbRS485Chambers").Visible);
 
-                Ui.Click(manager, "button4");
-                Assert.False(Ui.Find<GroupBox>(manager, "groupBox2").Visible);
+                Ui.Click(manager, "btnRS485ChambersClose");
+                Assert.False(Ui.Find<GroupBox>(manager, "gbRS485Chambers").Visible);
             }
         }
     }

@@ -49,7 +49,7 @@ namespace FeanorConfig.Tests
                 Assert.EndsWith(period, Ui.Find<TextBox>(manager, "txtbBackupFile").Text);
                 Assert.EndsWith(period, Ui.Find<TextBox>(manager, "txtbBackupFileCopy").Text);
 
-                Ui.Click(manager, "button2");
+                Ui.Click(manager, "btnDatabaseCancel");
                 Assert.False(Ui.Find<FlowLayoutPanel>(manager, "pnlDatabaseBackup").Visible);
             }
         }

@@ -50,11 +50,11 @@ namespace FeanorConfig.Tests
         {
             using (Manager manager = Ui.OpenChamber(Ui.AddChamber(755, "127.0.0.8", ServerType.DeltaTemperatureHumidity)))
             {
-                Ui.Find<TextBox>(manager, "textBox1").Text = "127.0.0.1";
-                Ui.Find<TextBox>(manager, "textBox2").Text = "84a2";
-                Assert.Equal(new[] { "Socket port should be a whole number!" }, Ui.Answer(() => Ui.Click(manager, "button1")));
-                Ui.Find<TextBox>(manager, "textBox2").Text = "8462";
-                Ui.Click(manager, "button1");
+                Ui.Find<TextBox>(manager, "txtbDeltaIP").Text = "127.0.0.1";
+                Ui.Find<TextBox>(manager, "txtbDeltaPort").Text = "84a2";
+                Assert.Equal(new[] { "Socket port should be a whole number!" }, Ui.Answer(() => Ui.Click(manager, "btnDeltaIPSet")));
+                Ui.Find<TextBox>(manager, "txtbDeltaPort").Text = "8462";
+                Ui.Click(manager, "btnDeltaIPSet");
             }
             Assert.Contains("<td>socket</td><td>127.0.0.1,8462</td>", Ui.NodeStatus("127.0.0.8"));
         }

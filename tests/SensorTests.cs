@@ -45,7 +45,7 @@ namespace FeanorConfig.Tests
                 Assert.Equal("Temperature sensor", Ui.Find<TextBox>(manager, "txtbSensorEditDescription").Text);
                 Assert.True(Ui.Find<CheckBox>(manager, "cboxSensorEditEnabled").Checked);
                 Assert.Equal(calibrationPK.ToString(), Ui.Find<Label>(manager, "lblSensorEditCalibrationPK").Text);
-                Assert.Equal(new[] { "-10", "10" }, new[] { Ui.Find<Label>(manager, "label17").Text, Ui.Find<Label>(manager, "label18").Text });
+                Assert.Equal(new[] { "-10", "10" }, new[] { Ui.Find<Label>(manager, "lblSensorEditOffset").Text, Ui.Find<Label>(manager, "lblSensorEditGain").Text });
                 Assert.Equal(new[] { "0", "1", "100", "11" }, Enumerable.Range(1, 4).Select(i => Ui.Find<TextBox>(manager, "tbX" + i).Text));
                 Assert.Equal(0.25.ToString("0.000000E0"), Ui.Find<TextBox>(manager, "txtbSensorsEditCalibrationU").Text);
                 Assert.Equal(release.Date, Ui.Find<DateTimePicker>(manager, "dtpSensorEditRelease").Value.Date);
@@ -54,7 +54,7 @@ namespace FeanorConfig.Tests
                 Assert.Equal("Humidity", Ui.Find<TextBox>(manager, "txtbSensorEditType").Text);
                 Assert.Equal("-1", Ui.Find<Label>(manager, "lblSensorEditCalibrationPK").Text);
                 Assert.False(Ui.Find<CheckBox>(manager, "cboxSensorEditCalibrationEnabled").Checked);
-                Assert.Equal(new[] { "0", "1" }, new[] { Ui.Find<Label>(manager, "label17").Text, Ui.Find<Label>(manager, "label18").Text });
+                Assert.Equal(new[] { "0", "1" }, new[] { Ui.Find<Label>(manager, "lblSensorEditOffset").Text, Ui.Find<Label>(manager, "lblSensorEditGain").Text });
                 Assert.Equal(new[] { "0", "0", "1", "1" }, Enumerable.Range(1, 4).Select(i => Ui.Find<TextBox>(manager, "tbX" + i).Text));
             }
         }
@@ -96,7 +96,7 @@ namespace FeanorConfig.Tests
                 Assert.Equal(new double[] { -10, 10, 0, 0 }, calibration.Coefficients);
                 Assert.Equal(new double[] { 0, 1, 100, 11 }, calibration.Xvalues);
                 Assert.Contains("<td>Sensor 0</td><td>1,1,-10,10,0,0</td>", Ui.NodeStatus("127.0.0.4"));
-                Assert.Equal(new[] { "-10", "10" }, new[] { Ui.Find<Label>(manager, "label17").Text, Ui.Find<Label>(manager, "label18").Text });
+                Assert.Equal(new[] { "-10", "10" }, new[] { Ui.Find<Label>(manager, "lblSensorEditOffset").Text, Ui.Find<Label>(manager, "lblSensorEditGain").Text });
 
                 // The form was reloaded from the database: unchanged, it compares equal to its row.
                 Assert.Equal(new[] { "\nCalibration has not changed." }, Ui.Answer(() => Ui.Click(manager, "btnSensorEditModify")));
@@ -178,7 +178,7 @@ namespace FeanorConfig.Tests
             Chamber chamber = Ui.AddChamber(738, "127.0.1.38", ServerType.DeltaHumidistat);
             using (Manager manager = OpenSensor(chamber, 0))
             {
-                Ui.Click(manager, "button3");
+                Ui.Click(manager, "btnCalibrationHelp");
                 using (CalibrationHelpPage help = Ui.OpenForm<CalibrationHelpPage>())
                     Assert.True(help.Visible);
             }
