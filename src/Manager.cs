@@ -10,7 +10,6 @@ using Alveren.Feanor.Biz;
 
 using System.IO;
 using System.Data.SqlClient;
-using System.Configuration;
 using System.Reflection;
 using System.Net;
 using System.Net.Sockets;
@@ -925,7 +924,7 @@ namespace FeanorConfig
             pnlDatabaseBackup.Visible = true;
             gbDatabaseManager.Visible = true;
 
-            SqlConnection con = new SqlConnection(ConfigurationManager.ConnectionStrings["FEANOR"].ConnectionString);
+            SqlConnection con = new SqlConnection(Database.ConnectionString);
 
             DateTime minTimeStamp;
             try
@@ -956,7 +955,7 @@ namespace FeanorConfig
         /// </summary>
         private void btnDatabaseBackup_Click(object sender, EventArgs e)
         {
-            SqlConnection con = new SqlConnection(ConfigurationManager.ConnectionStrings["FEANOR"].ConnectionString);
+            SqlConnection con = new SqlConnection(Database.ConnectionString);
 
             if (File.Exists(txtbBackupFile.Text) == false)
             {
@@ -1075,7 +1074,7 @@ namespace FeanorConfig
             DialogResult result = MessageBox.Show("Are you sure you want to delete Database results older than 1 year?", "Delete Results", MessageBoxButtons.YesNo);
             if (result == DialogResult.Yes)
             {
-                SqlConnection con = new SqlConnection(ConfigurationManager.ConnectionStrings["FEANOR"].ConnectionString);
+                SqlConnection con = new SqlConnection(Database.ConnectionString);
                 try
                 {
 
@@ -1104,7 +1103,7 @@ namespace FeanorConfig
             DialogResult result = MessageBox.Show("Are you sure you want to delete Database results older than half a year?", "Delete Results", MessageBoxButtons.YesNo);
             if (result == DialogResult.Yes)
             {
-                SqlConnection con = new SqlConnection(ConfigurationManager.ConnectionStrings["FEANOR"].ConnectionString);
+                SqlConnection con = new SqlConnection(Database.ConnectionString);
                 try
                 {
 
@@ -1131,7 +1130,7 @@ namespace FeanorConfig
             DialogResult result = MessageBox.Show("Are you sure you want to delete Database results older than 2 years?", "Delete Results", MessageBoxButtons.YesNo);
             if (result == DialogResult.Yes)
             {
-                SqlConnection con = new SqlConnection(ConfigurationManager.ConnectionStrings["FEANOR"].ConnectionString);
+                SqlConnection con = new SqlConnection(Database.ConnectionString);
                 try
                 {
 

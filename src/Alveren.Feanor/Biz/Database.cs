@@ -8,9 +8,14 @@ namespace Alveren.Feanor.Biz
     /// </summary>
     internal static class Database
     {
+        public static string ConnectionString
+        {
+            get { return ConfigurationManager.ConnectionStrings["FEANOR"].ConnectionString; }
+        }
+
         public static SqlConnection Open()
         {
-            SqlConnection con = new SqlConnection(ConfigurationManager.ConnectionStrings["FEANOR"].ConnectionString);
+            SqlConnection con = new SqlConnection(ConnectionString);
             con.Open();
             return con;
         }
