@@ -60,6 +60,7 @@ namespace FeanorConfig
         private void menuChambers_Click(object sender, EventArgs e)
         {
             pnlDatabaseBackup.Visible = false;
+            gbDatabaseManager.Visible = false;
             pnlMenuChambers.BringToFront();
 
             // The list holds only MIDSandDescription strings. Later lookups match chambers by that
@@ -923,6 +924,7 @@ namespace FeanorConfig
         {
             pnlDatabaseBackup.Visible = true;
             gbDatabaseManager.Visible = true;
+            gbDatabaseManager.BringToFront();
 
             SqlConnection con = new SqlConnection(Database.ConnectionString);
 

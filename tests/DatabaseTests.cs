@@ -44,6 +44,8 @@ namespace FeanorConfig.Tests
                 Ui.Menu(manager, "databaseToolStripMenuItem");
 
                 Assert.True(Ui.Find<FlowLayoutPanel>(manager, "pnlDatabaseBackup").Visible);
+                Button backup = Ui.Find<Button>(manager, "btnDatabaseBackup");
+                Assert.Same(backup, Ui.TopmostAtCentre(backup));
                 Assert.Equal(first.ToString(), Ui.Find<Label>(manager, "lblFirstResult").Text);
                 string period = "(period " + first.ToString("yyyy dd MM") + " to " + DateTime.Now.ToString("yyyy dd MM") + ").bak";
                 Assert.EndsWith(period, Ui.Find<TextBox>(manager, "txtbBackupFile").Text);
@@ -51,6 +53,11 @@ namespace FeanorConfig.Tests
 
                 Ui.Click(manager, "btnDatabaseCancel");
                 Assert.False(Ui.Find<FlowLayoutPanel>(manager, "pnlDatabaseBackup").Visible);
+
+                Ui.Menu(manager, "databaseToolStripMenuItem");
+                Ui.Menu(manager, "menuChambers");
+                ListBox chambers = Ui.Find<ListBox>(manager, "lboxChambers");
+                Assert.Same(chambers, Ui.TopmostAtCentre(chambers));
             }
         }
 

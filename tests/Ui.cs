@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Net;
 using System.Reflection;
@@ -50,6 +51,19 @@ namespace FeanorConfig.Tests
         public static void Click(Control form, string name)
         {
             Find<Button>(form, name).PerformClick();
+        }
+
+        /// <summary>
+        /// The control a click at the centre of the given control reaches: from its form down,
+        /// the topmost visible child under that point, as far down as one lies there.
+        /// </summary>
+        public static Control TopmostAtCentre(Control control)
+        {
+            Point centre = control.PointToScreen(new Point(control.Width / 2, control.Height / 2));
+            Control top = control.FindForm();
+            for (Control child = top; child != null; child = top.GetChildAtPoint(top.PointToClient(centre), GetChildAtPointSkip.Invisible))
+                top = child;
+            return top;
         }
 
         public static T OpenForm<T>() where T : Form
