@@ -1005,7 +1005,7 @@ namespace FeanorConfig
             this.gbRS485Chambers.Controls.Add(this.btnRS485ChambersClose);
             this.gbRS485Chambers.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.gbRS485Chambers.ForeColor = System.Drawing.SystemColors.ButtonHighlight;
-            this.gbRS485Chambers.Location = new System.Drawing.Point(549, 15);
+            this.gbRS485Chambers.Location = new System.Drawing.Point(446, 15);
             this.gbRS485Chambers.Name = "gbRS485Chambers";
             this.gbRS485Chambers.Size = new System.Drawing.Size(682, 336);
             this.gbRS485Chambers.TabIndex = 8;

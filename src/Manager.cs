@@ -1049,6 +1049,7 @@ namespace FeanorConfig
         private void rS485ChambersToolStripMenuItem_Click(object sender, EventArgs e)
         {
             gbRS485Chambers.Visible = true;
+            gbRS485Chambers.BringToFront();
             dgvRS485.DefaultCellStyle.ForeColor = Color.Black;
             dgvRS485.Rows.Clear();
             foreach (var chamber in new Chambers().GetAllActive())

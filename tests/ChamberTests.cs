@@ -156,15 +156,18 @@ namespace FeanorConfig.Tests
         [Fact]
         public void RS485ChambersMenuListsActiveRS485Chambers()
         {
-            Ui.AddChamber(721, "127.0.1.21", ServerType.DeltaHumidistat, rs485: true);
+            Chamber shown = Ui.AddChamber(721, "127.0.1.21", ServerType.DeltaHumidistat, rs485: true);
             Ui.AddChamber(722, "127.0.1.22", ServerType.DeltaHumidistat);
             Ui.AddChamber(723, "127.0.1.23", ServerType.DeltaHumidistat, active: false, rs485: true);
-            using (Manager manager = new Manager())
+            using (Manager manager = Ui.OpenChamber(shown))
             {
-                manager.Show();
                 Ui.Menu(manager, "rS485ChambersToolStripMenuItem");
 
-                List<string> listed = Ui.Find<DataGridView>(manager, "dgvRS485").Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[0].Value).ToList();
+                DataGridView grid = Ui.Find<DataGridView>(manager, "dgvRS485");
+                Assert.Same(grid, Ui.TopmostAtCentre(grid));
+                Button close = Ui.Find<Button>(manager, "btnRS485ChambersClose");
+                Assert.Same(close, Ui.TopmostAtCentre(close));
+                List<string> listed = grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[0].Value).ToList();
                 Assert.Contains("721", listed);
                 Assert.DoesNotContain("722", listed);
                 Assert.DoesNotContain("723", listed);
